@@ -23,7 +23,7 @@ namespace DORRAVEL.Mvvm.Wpf
 
     public static object GetCommand(ButtonBase target)
     {
-      return (object)target.GetValue(ButtonHelper.CommandProperty);
+      return target.GetValue(ButtonHelper.CommandProperty);
     }
 
     public static void SetCommand(ButtonBase target, object value)
@@ -49,7 +49,7 @@ namespace DORRAVEL.Mvvm.Wpf
       ICommand command = buttonBase.Command;
       // Setting Command to null and back makes the button query CanExecute again with the new
       // parameter; assigning the same command alone would not.
-      buttonBase.Command = (ICommand)null;
+      buttonBase.Command = null;
       buttonBase.Command = command;
     }
 

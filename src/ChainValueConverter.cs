@@ -15,12 +15,12 @@ namespace DORRAVEL.Mvvm.Wpf
     {
       // Every converter gets the same targetType and parameter, not the type the next converter
       // expects.
-      return this.Aggregate(value, (Func<object, IValueConverter, object>) ((current, converter) => converter.Convert(current, targetType, parameter, culture)));
+      return this.Aggregate(value, (current, converter) => converter.Convert(current, targetType, parameter, culture));
     }
 
     public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
     {
-      return this.Reverse<IValueConverter>().Aggregate(value, (Func<object, IValueConverter, object>) ((current, converter) => converter.ConvertBack(current, targetType, parameter, culture)));
+      return this.Reverse<IValueConverter>().Aggregate(value, (current, converter) => converter.ConvertBack(current, targetType, parameter, culture));
     }
   }
 }

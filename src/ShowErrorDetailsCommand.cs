@@ -9,7 +9,7 @@ namespace DORRAVEL.Mvvm.Wpf
   /// </summary>
   public class ShowErrorDetailsCommand : ICommand
   {
-    public static ICommand Instance { get; } = (ICommand) new ShowErrorDetailsCommand();
+    public static ICommand Instance { get; } = new ShowErrorDetailsCommand();
 
     public bool CanExecute(object parameter)
     {
