@@ -13,12 +13,12 @@ namespace DORRAVEL.Mvvm.Wpf
     /// All six templates default to null, so a state with no template set shows nothing from that
     /// template.
     /// </summary>
-    public static readonly DependencyProperty EmptyTemplateProperty = DependencyProperty.Register("EmptyTemplate", typeof (DataTemplate), typeof (TaskView), new PropertyMetadata((PropertyChangedCallback) null));
-    public static readonly DependencyProperty WaitingTemplateProperty = DependencyProperty.Register("WaitingTemplate", typeof (DataTemplate), typeof (TaskView), new PropertyMetadata((PropertyChangedCallback) null));
-    public static readonly DependencyProperty RunningTemplateProperty = DependencyProperty.Register("RunningTemplate", typeof (DataTemplate), typeof (TaskView), new PropertyMetadata((PropertyChangedCallback) null));
-    public static readonly DependencyProperty CancelledTemplateProperty = DependencyProperty.Register("CancelledTemplate", typeof (DataTemplate), typeof (TaskView), new PropertyMetadata((PropertyChangedCallback) null));
-    public static readonly DependencyProperty FaultedTemplateProperty = DependencyProperty.Register("FaultedTemplate", typeof (DataTemplate), typeof (TaskView), new PropertyMetadata((PropertyChangedCallback) null));
-    public static readonly DependencyProperty SuccessfulTemplateProperty = DependencyProperty.Register("SuccessfulTemplate", typeof (DataTemplate), typeof (TaskView), new PropertyMetadata((PropertyChangedCallback) null));
+    public static readonly DependencyProperty EmptyTemplateProperty = DependencyProperty.Register("EmptyTemplate", typeof(DataTemplate), typeof(TaskView), new PropertyMetadata(null));
+    public static readonly DependencyProperty WaitingTemplateProperty = DependencyProperty.Register("WaitingTemplate", typeof(DataTemplate), typeof(TaskView), new PropertyMetadata(null));
+    public static readonly DependencyProperty RunningTemplateProperty = DependencyProperty.Register("RunningTemplate", typeof(DataTemplate), typeof(TaskView), new PropertyMetadata(null));
+    public static readonly DependencyProperty CancelledTemplateProperty = DependencyProperty.Register("CancelledTemplate", typeof(DataTemplate), typeof(TaskView), new PropertyMetadata(null));
+    public static readonly DependencyProperty FaultedTemplateProperty = DependencyProperty.Register("FaultedTemplate", typeof(DataTemplate), typeof(TaskView), new PropertyMetadata(null));
+    public static readonly DependencyProperty SuccessfulTemplateProperty = DependencyProperty.Register("SuccessfulTemplate", typeof(DataTemplate), typeof(TaskView), new PropertyMetadata(null));
 
     public DataTemplate EmptyTemplate
     {
@@ -28,7 +28,7 @@ namespace DORRAVEL.Mvvm.Wpf
       }
       set
       {
-        this.SetValue(TaskView.EmptyTemplateProperty, (object) value);
+        this.SetValue(TaskView.EmptyTemplateProperty, value);
       }
     }
 
@@ -40,7 +40,7 @@ namespace DORRAVEL.Mvvm.Wpf
       }
       set
       {
-        this.SetValue(TaskView.WaitingTemplateProperty, (object) value);
+        this.SetValue(TaskView.WaitingTemplateProperty, value);
       }
     }
 
@@ -52,7 +52,7 @@ namespace DORRAVEL.Mvvm.Wpf
       }
       set
       {
-        this.SetValue(TaskView.RunningTemplateProperty, (object) value);
+        this.SetValue(TaskView.RunningTemplateProperty, value);
       }
     }
 
@@ -64,7 +64,7 @@ namespace DORRAVEL.Mvvm.Wpf
       }
       set
       {
-        this.SetValue(TaskView.CancelledTemplateProperty, (object) value);
+        this.SetValue(TaskView.CancelledTemplateProperty, value);
       }
     }
 
@@ -76,7 +76,7 @@ namespace DORRAVEL.Mvvm.Wpf
       }
       set
       {
-        this.SetValue(TaskView.FaultedTemplateProperty, (object) value);
+        this.SetValue(TaskView.FaultedTemplateProperty, value);
       }
     }
 
@@ -88,7 +88,7 @@ namespace DORRAVEL.Mvvm.Wpf
       }
       set
       {
-        this.SetValue(TaskView.SuccessfulTemplateProperty, (object) value);
+        this.SetValue(TaskView.SuccessfulTemplateProperty, value);
       }
     }
 
@@ -96,7 +96,7 @@ namespace DORRAVEL.Mvvm.Wpf
     {
       // Tells WPF to look up the default style keyed by TaskView in the theme resources; without
       // it the base ContentControl style is used and the state templates have no effect.
-      FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof (TaskView), (PropertyMetadata) new FrameworkPropertyMetadata((object) typeof (TaskView)));
+      FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(TaskView), new FrameworkPropertyMetadata(typeof(TaskView)));
     }
   }
 }
